@@ -227,8 +227,17 @@ AVAILABLE_LANG_9 = rus,ru";
             saveFile = saveFile.Replace("%9", lang);
             saveFile = saveFile.Replace("%0", dta.ToString());
             // StreamWriter overwrites any existing cl.ini. The file is written before Settings, so
-            // if the path cannot be opened, the exception leaves the stored settings unchanged.
-            TextWriter tw = new StreamWriter(filePath + fileName);
+            // if the path cannot be opened, the error returns with the stored settings unchanged.
+            TextWriter tw;
+            try
+            {
+                tw = new StreamWriter(filePath + fileName);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show("Can't write " + fileName + "!\n" + ex.Message, "Error");
+                return;
+            }
             tw.WriteLine(saveFile);
             tw.Close();
             Settings.Default.DIFFICULTY = df;
@@ -265,7 +274,16 @@ AVAILABLE_LANG_9 = rus,ru";
                 saveFile = saveFile.Replace("%8", "1");
                 saveFile = saveFile.Replace("%9", "eng,us");
                 saveFile = saveFile.Replace("%0", "0");
-                TextWriter tw = new StreamWriter(filePath + fileName);
+                TextWriter tw;
+                try
+                {
+                    tw = new StreamWriter(filePath + fileName);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Can't write " + fileName + "!\n" + ex.Message, "Error");
+                    return;
+                }
                 tw.WriteLine(saveFile);
                 tw.Close();
                 Settings.Default.DIFFICULTY = 0;

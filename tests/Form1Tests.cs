@@ -67,15 +67,21 @@ namespace FIFA_13_Demo_Tweaker.Tests
                 }
             };
             timer.Start();
-            Control<Button>(form, button).PerformClick();
-            Stopwatch waited = Stopwatch.StartNew();
-            while (answered.Count == 0 && waited.ElapsedMilliseconds < 5000)
+            try
             {
-                Application.DoEvents();
-                Thread.Sleep(20);
+                Control<Button>(form, button).PerformClick();
+                Stopwatch waited = Stopwatch.StartNew();
+                while (answered.Count == 0 && waited.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
             }
-            timer.Stop();
-            timer.Dispose();
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
             return string.Join(" ", answered.Select(box => box.Text));
         }
 
@@ -118,6 +124,15 @@ namespace FIFA_13_Demo_Tweaker.Tests
             Assert.Equal(2, Settings.Default.DIFFICULTY);
             Assert.Equal(7, Settings.Default.HALF_LENGTH);
             Assert.Equal("pol,pl", Settings.Default.LANGUAGE);
+
+            // Without a Game folder beside the start folder, the save reports an error and keeps the stored settings.
+            Directory.Delete(gameFolder, true);
+            using (Form1 form = ShownForm())
+            {
+                Control<TextBox>(form, "halftimeLength").Text = "8";
+                Assert.Equal("Error", ClickAndAnswer(form, "saveButton"));
+            }
+            Assert.Equal(7, Settings.Default.HALF_LENGTH);
         }
 
         [Fact]
@@ -145,6 +160,13 @@ namespace FIFA_13_Demo_Tweaker.Tests
 
                 Assert.Equal("Question", ClickAndAnswer(form, "button1", DialogResult.No));
                 Assert.False(File.Exists(clIni));
+
+                // Without a Game folder, Yes reports an error and leaves the controls as they were.
+                Directory.Delete(gameFolder, true);
+                Assert.Equal("Question Error", ClickAndAnswer(form, "button1", DialogResult.Yes));
+                Assert.True(Control<RadioButton>(form, "dif4").Checked);
+                Assert.Equal("20", Control<TextBox>(form, "halftimeLength").Text);
+                Directory.CreateDirectory(gameFolder);
 
                 Assert.Equal("Question Information", ClickAndAnswer(form, "button1", DialogResult.Yes));
                 string[] lines = File.ReadAllLines(clIni);
