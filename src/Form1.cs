@@ -228,14 +228,9 @@ AVAILABLE_LANG_9 = rus,ru";
             saveFile = saveFile.Replace("%0", dta.ToString());
             // StreamWriter overwrites any existing cl.ini. The file is written before Settings, so
             // if the path cannot be opened, the error returns with the stored settings unchanged.
-            TextWriter tw;
-            try
+            TextWriter tw = openFile();
+            if (tw == null)
             {
-                tw = new StreamWriter(filePath + fileName);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
-            {
-                MessageBox.Show("Can't write " + fileName + "!\n" + ex.Message, "Error");
                 return;
             }
             tw.WriteLine(saveFile);
@@ -274,14 +269,9 @@ AVAILABLE_LANG_9 = rus,ru";
                 saveFile = saveFile.Replace("%8", "1");
                 saveFile = saveFile.Replace("%9", "eng,us");
                 saveFile = saveFile.Replace("%0", "0");
-                TextWriter tw;
-                try
+                TextWriter tw = openFile();
+                if (tw == null)
                 {
-                    tw = new StreamWriter(filePath + fileName);
-                }
-                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
-                {
-                    MessageBox.Show("Can't write " + fileName + "!\n" + ex.Message, "Error");
                     return;
                 }
                 tw.WriteLine(saveFile);
@@ -315,6 +305,22 @@ AVAILABLE_LANG_9 = rus,ru";
                 language.Text = "English";
                 arenaEnabled.Checked = false;
                 MessageBox.Show("Default settings were loaded!", "Information");
+            }
+        }
+
+        /// <summary>
+        /// Opens cl.ini for writing, or reports why it can't and returns null.
+        /// </summary>
+        private TextWriter openFile()
+        {
+            try
+            {
+                return new StreamWriter(filePath + fileName);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show("Can't write " + fileName + "!\n" + ex.Message, "Error");
+                return null;
             }
         }
 
